@@ -30,8 +30,7 @@ public static class ZenroNor
     {
         // Every COLOR value must have an entry in ColorType, or this lookup throws
         // KeyNotFoundException.
-        str = string.Format("<color={0}>{1}</color>", ColorType[color], str);
-        return str;
+        return string.Format("<color={0}>{1}</color>", ColorType[color], str);
     }
 
     /// <summary>
