@@ -188,7 +188,7 @@ public static class ZenroNor
     public static void About()
     {
         // This ignores Logable, so it prints even when logging is switched off.
-        string arg = "JaldeRex" + " " + "Copyright (C) Sample Studio" + " " + " " + "Author:" + " " + "Jane Doe";
+        string arg = "JaldeRex Copyright (C) Sample Studio  Author: Jane Doe";
         Debug.Log(arg.SetColor(COLOR.BABYBLUE));
     }
 
